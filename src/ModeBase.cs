@@ -77,7 +77,7 @@ namespace LangStrResource
         /// </summary>
         public static string GetLangStrEx(this string defaultValue, string key)
         {
-            return LangStrResource.ModeBase.GetResource(key, defaultValue);
+            return GetResource(key, defaultValue);
         }
 
         public static string To2HorLineEx(this string defaultValue)
